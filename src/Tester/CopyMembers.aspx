@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeFile="CopyMembers.aspx.cs" Inherits="CopyMembets" %>
