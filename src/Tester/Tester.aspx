@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeFile="Tester.aspx.cs" Inherits="Tester" %>
