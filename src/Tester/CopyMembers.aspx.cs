@@ -32,8 +32,8 @@ public partial class CopyMembets : System.Web.UI.Page
                         if (carts.Count > 0)
                         {
                             Nf++;
-                            Response.Write("<br/><br/><b>"+tMem.first_name + " " + tMem.last_name+"</b>");
-                            Response.Write("<br/>" + tMem.country);
+                            Response.Write("<br/><br/><b>"+Server.HtmlEncode(tMem.first_name + " " + tMem.last_name)+"</b>");
+                            Response.Write("<br/>" + Server.HtmlEncode(tMem.country));
 
                             Response.Write("<br/>" + carts.Count.ToString() + " Carts:");
                             foreach (var cart in carts)
