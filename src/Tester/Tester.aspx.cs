@@ -10,7 +10,6 @@ public partial class Tester : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        dcMarketDataContext mDB = new dcMarketDataContext();
         string j = "";
         appItem a = new appItem(787);
         j = a.GetJson();
