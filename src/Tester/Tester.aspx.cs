@@ -10,9 +10,8 @@ public partial class Tester : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        string j = "";
         appItem a = new appItem(787);
-        j = a.GetJson();
+        string j = a.GetJson();
         Response.Write(j);
     }
 }
