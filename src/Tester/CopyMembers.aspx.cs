@@ -21,7 +21,6 @@ public partial class CopyMembets : System.Web.UI.Page
 
         var allMems = mDB.aspnet_Memberships.Select(mm => mm).ToList();
 
-        int Nf = 0;
         foreach (var mem in allMems) {
             try
             {
@@ -31,7 +30,6 @@ public partial class CopyMembets : System.Web.UI.Page
                         var carts = mDB.Purchasings.Where(pur => pur.UserId == mem.UserId).ToList();
                         if (carts.Count > 0)
                         {
-                            Nf++;
                             Response.Write("<br/><br/><b>"+Server.HtmlEncode(tMem.first_name + " " + tMem.last_name)+"</b>");
                             Response.Write("<br/>" + Server.HtmlEncode(tMem.country));
 
